@@ -92,7 +92,7 @@ namespace TiberianSunLauncher
             // 
             this.btnPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPanel.AutoSize = true;
+            this.btnPanel.AutoSize = false;
             this.btnPanel.BackColor = System.Drawing.Color.Transparent;
             this.btnPanel.Controls.Add(this.btnMP);
             this.btnPanel.Controls.Add(this.btnLaunchTS);
@@ -170,7 +170,6 @@ namespace TiberianSunLauncher
             this.btn_Credits.ForeColor = System.Drawing.Color.Lime;
             this.btn_Credits.Location = new System.Drawing.Point(0, 404);
             this.btn_Credits.Name = "btn_Credits";
-            this.btn_Credits.Padding = new System.Windows.Forms.Padding(5);
             this.btn_Credits.Size = new System.Drawing.Size(194, 30);
             this.btn_Credits.TabIndex = 6;
             this.btn_Credits.Text = "About";

@@ -122,7 +122,7 @@ namespace TiberianSunLauncher
 			((Control)c).Text = Convert.ToString(value);
 		}
 		
-		void btnLaunchTS_Click(object sender, EventArgs e)
+		internal void btnLaunchTS_Click(object sender, EventArgs e)
 		{
 			if (!CheckGameExe()) { return; }
 			Process.Start(programPath + "game.exe");
@@ -162,7 +162,7 @@ namespace TiberianSunLauncher
 			_MP.ShowDialog(this);
 		}
 
-		void btnPlayCnCNet_Click(object sender, EventArgs e)
+		internal void btnPlayCnCNet_Click(object sender, EventArgs e)
 		{
 			if (!CheckGameExe()) { return; }
 			if (!CheckCnCNetExe()) { return;}

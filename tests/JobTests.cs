@@ -1,0 +1,114 @@
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TiberianSunLauncher.Tests
+{
+	/// <summary>
+	/// The main window's buttons, pressed by keys: Singleplayer has the focus at start and Tab moves
+	/// along Skirmish, Install Components, Map Editor, Configuration, About, Exit and Multiplayer.
+	/// </summary>
+	public class JobTests
+	{
+		[Theory]
+		[InlineData(0, "game.exe")]
+		[InlineData(2, "TScomponents.exe")]
+		[InlineData(3, "FinalSun.exe")]
+		public void ButtonStartsItsProgramAndQuits(int tabs, string program)
+		{
+			using (LauncherRun run = new LauncherRun()) {
+				run.Press(run.Window, Keys(tabs, "Return"));
+				Assert.Equal(new[] { program }, run.Launched(1));
+				Assert.True(run.Exited());
+			}
+		}
+
+		[Fact]
+		public void SkirmishShowsItsNoticeThenStartsCnCNetSkirmish()
+		{
+			using (LauncherRun run = new LauncherRun()) {
+				run.Press(run.Window, "Tab", "Return");
+				run.Press(run.FindWindow("^Tiberian Sun Launcher Message$"), "Return");
+				Assert.Equal(new[] { "CnCNet5.exe -noupdate -skirmish" }, run.Launched(1));
+				Assert.True(run.Exited());
+			}
+		}
+
+		[Fact]
+		public void MultiplayerCnCNetStartsCnCNetAndQuits()
+		{
+			using (LauncherRun run = new LauncherRun()) {
+				run.Press(run.Window, Keys(7, "Return"));
+				run.Press(run.FindWindow("^Multiplayer$"), "Return");
+				Assert.Equal(new[] { "CnCNet5.exe" }, run.Launched(1));
+				Assert.True(run.Exited());
+			}
+		}
+
+		[Fact]
+		public void ConfigurationStartsTsconfigAndStaysOpen()
+		{
+			using (LauncherRun run = new LauncherRun()) {
+				run.Press(run.Window, Keys(4, "Return"));
+				Assert.Equal(new[] { "tsconfig.exe" }, run.Launched(1));
+				Assert.True(run.StillOpen());
+			}
+		}
+
+		[Fact]
+		public void AboutShowsTheCreditsUntilReturn()
+		{
+			using (LauncherRun run = new LauncherRun()) {
+				run.Press(run.Window, Keys(5, "Return"));
+				run.Press(run.FindWindow("^Tiberian Sun Installer: Credits$"), "Return");
+				Assert.True(run.StillOpen());
+				Assert.False(run.HasWindow("Credits"));
+			}
+		}
+
+		[Fact]
+		public void EscapeQuitsWithNothingStarted()
+		{
+			using (LauncherRun run = new LauncherRun()) {
+				run.Press(run.Window, "Escape");
+				Assert.True(run.Exited());
+				Assert.Empty(run.Launched(0));
+			}
+		}
+
+		[Fact]
+		public void MissingProgramsShowAnErrorAndStartNothing()
+		{
+			using (LauncherRun run = new LauncherRun("game.exe", "CnCNet5.exe", "TScomponents.exe", "tsconfig.exe")) {
+				// Singleplayer, Skirmish, Install Components, then Configuration past Map Editor.
+				foreach (int tabs in new[] { 0, 1, 1, 2 }) {
+					run.Press(run.Window, Keys(tabs, "Return"));
+					run.Press(run.FindWindow("^Tiberian Sun Launcher Error$"), "Return");
+				}
+				Assert.True(run.StillOpen());
+				Assert.Empty(run.Launched(0));
+			}
+		}
+
+		[Fact]
+		public void MapEditorMissingOffersTheComponentInstaller()
+		{
+			using (LauncherRun run = new LauncherRun("Map Editor/FinalSun.exe")) {
+				run.Press(run.Window, Keys(3, "Return"));
+				run.Press(run.FindWindow("^Component not installed$"), "Return");
+				Assert.Equal(new[] { "TScomponents.exe" }, run.Launched(1));
+				Assert.True(run.StillOpen());
+			}
+		}
+
+		static string[] Keys(int tabs, string last)
+		{
+			string[] keys = new string[tabs + 1];
+			for (int i = 0; i < tabs; i++) {
+				keys[i] = "Tab";
+			}
+			keys[tabs] = last;
+			return keys;
+		}
+	}
+}
