@@ -11,36 +11,20 @@ namespace TiberianSunLauncher.Tests
 	public class JobTests
 	{
 		[Theory]
-		[InlineData(0, "game.exe")]
-		[InlineData(2, "TScomponents.exe")]
-		[InlineData(3, "FinalSun.exe")]
-		public void ButtonStartsItsProgramAndQuits(int tabs, string program)
+		[InlineData(0, null, "game.exe")]
+		[InlineData(1, "^Tiberian Sun Launcher Message$", "CnCNet5.exe -noupdate -skirmish")]
+		[InlineData(2, null, "TScomponents.exe")]
+		[InlineData(3, null, "FinalSun.exe")]
+		[InlineData(7, "^Multiplayer$", "CnCNet5.exe")]
+		public void ButtonStartsItsProgramAndQuits(int tabs, string dialog, string program)
 		{
 			using (LauncherRun run = new LauncherRun()) {
 				run.Press(run.Window, Keys(tabs, "Return"));
+				// Skirmish's first-time notice is answered, and Multiplayer's first button is CnCNet.
+				if (dialog != null) {
+					run.Press(run.FindWindow(dialog), "Return");
+				}
 				Assert.Equal(new[] { program }, run.Launched(1));
-				Assert.True(run.Exited());
-			}
-		}
-
-		[Fact]
-		public void SkirmishShowsItsNoticeThenStartsCnCNetSkirmish()
-		{
-			using (LauncherRun run = new LauncherRun()) {
-				run.Press(run.Window, "Tab", "Return");
-				run.Press(run.FindWindow("^Tiberian Sun Launcher Message$"), "Return");
-				Assert.Equal(new[] { "CnCNet5.exe -noupdate -skirmish" }, run.Launched(1));
-				Assert.True(run.Exited());
-			}
-		}
-
-		[Fact]
-		public void MultiplayerCnCNetStartsCnCNetAndQuits()
-		{
-			using (LauncherRun run = new LauncherRun()) {
-				run.Press(run.Window, Keys(7, "Return"));
-				run.Press(run.FindWindow("^Multiplayer$"), "Return");
-				Assert.Equal(new[] { "CnCNet5.exe" }, run.Launched(1));
 				Assert.True(run.Exited());
 			}
 		}
