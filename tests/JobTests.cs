@@ -22,7 +22,7 @@ namespace TiberianSunLauncher.Tests
 				run.Press(run.Window, Keys(tabs, "Return"));
 				// Skirmish's first-time notice is answered, and Multiplayer's first button is CnCNet.
 				if (dialog != null) {
-					run.Press(run.FindWindow(dialog), "Return");
+					run.Answer(dialog, "Return");
 				}
 				Assert.Equal(new[] { program }, run.Launched(1));
 				Assert.True(run.Exited());
@@ -44,7 +44,7 @@ namespace TiberianSunLauncher.Tests
 		{
 			using (LauncherRun run = new LauncherRun()) {
 				run.Press(run.Window, Keys(5, "Return"));
-				run.Press(run.FindWindow("^Tiberian Sun Installer: Credits$"), "Return");
+				run.Answer("^Tiberian Sun Installer: Credits$", "Return");
 				Assert.True(run.StillOpen());
 				Assert.False(run.HasWindow("Credits"));
 			}
@@ -63,14 +63,14 @@ namespace TiberianSunLauncher.Tests
 		[Fact]
 		public void MissingProgramsShowAnErrorAndStartNothing()
 		{
-			using (LauncherRun run = new LauncherRun("game.exe", "CnCNet5.exe", "TScomponents.exe", "tsconfig.exe")) {
-				// Singleplayer, Skirmish, Install Components, then Configuration past Map Editor.
-				foreach (int tabs in new[] { 0, 1, 1, 2 }) {
+			// Singleplayer, Skirmish, Install Components and Configuration, each in an empty game folder.
+			foreach (int tabs in new[] { 0, 1, 2, 4 }) {
+				using (LauncherRun run = new LauncherRun("game.exe", "CnCNet5.exe", "TScomponents.exe", "tsconfig.exe")) {
 					run.Press(run.Window, Keys(tabs, "Return"));
-					run.Press(run.FindWindow("^Tiberian Sun Launcher Error$"), "Return");
+					run.Answer("^Tiberian Sun Launcher Error$", "Return");
+					Assert.True(run.StillOpen());
+					Assert.Empty(run.Launched(0));
 				}
-				Assert.True(run.StillOpen());
-				Assert.Empty(run.Launched(0));
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace TiberianSunLauncher.Tests
 		{
 			using (LauncherRun run = new LauncherRun("Map Editor/FinalSun.exe")) {
 				run.Press(run.Window, Keys(3, "Return"));
-				run.Press(run.FindWindow("^Component not installed$"), "Return");
+				run.Answer("^Component not installed$", "Return");
 				Assert.Equal(new[] { "TScomponents.exe" }, run.Launched(1));
 				Assert.True(run.StillOpen());
 			}

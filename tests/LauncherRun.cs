@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Xunit;
 
 namespace TiberianSunLauncher.Tests
 {
@@ -35,7 +36,17 @@ namespace TiberianSunLauncher.Tests
 		public string FindWindow(string title)
 		{
 			string window = Run("timeout", "20", "xdotool", "search", "--sync", "--onlyvisible", "--pid", process.Id.ToString(), "--name", title);
+			Assert.NotEqual("", window);
 			return window.Split('\n')[0];
+		}
+
+		/// <summary>Presses a key in the window of that title and waits until the window is gone.</summary>
+		public void Answer(string title, string key)
+		{
+			Press(FindWindow(title), key);
+			for (int i = 0; i < 100 && HasWindow(title); i++) {
+				Thread.Sleep(100);
+			}
 		}
 
 		public bool HasWindow(string title)
@@ -43,11 +54,15 @@ namespace TiberianSunLauncher.Tests
 			return Run("xdotool", "search", "--onlyvisible", "--pid", process.Id.ToString(), "--name", title) != "";
 		}
 
+		/// <summary>
+		/// Focuses the window, then types the keys into it. They are typed, not sent to the window:
+		/// a key sent to a window that closes on its press would stay held down in the X server.
+		/// </summary>
 		public void Press(string window, params string[] keys)
 		{
 			Run("xdotool", "windowfocus", "--sync", window);
 			Thread.Sleep(300);
-			Run(new[] { "xdotool", "key", "--delay", "100", "--window", window }.Concat(keys).ToArray());
+			Run(new[] { "xdotool", "key", "--delay", "100" }.Concat(keys).ToArray());
 		}
 
 		public bool Exited()

@@ -40,8 +40,8 @@ namespace TiberianSunLauncher.Tests
 						stream.Write(body, 0, body.Length);
 					}
 				}
-			} catch (SocketException) {
-			} catch (ObjectDisposedException) {
+			} catch (Exception) {
+				// Dispose stopped the listener.
 			}
 		}
 
