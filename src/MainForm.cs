@@ -100,10 +100,10 @@ namespace TiberianSunLauncher
 		
 		private void startComponents(string componentName)
 		{
-			DialogResult result = MessageBox.Show(componentName + " Is not installed. Do you want to launch the component installer?", "Component not installed", MessageBoxButtons.YesNo);
 			if (!CheckComponentsExe()) {
 				return;
 			}
+			DialogResult result = MessageBox.Show(componentName + " Is not installed. Do you want to launch the component installer?", "Component not installed", MessageBoxButtons.YesNo);
 			if (result == DialogResult.Yes)
 			{
 				Process.Start(programPath + "TScomponents.exe");
@@ -225,7 +225,7 @@ namespace TiberianSunLauncher
 			if (!File.Exists(programPath + "ts-spawn.exe"))
 			{
 				MessageBox.Show("This is the first time you run Skirmish. This runs skirmish through CnCNet, it will need to update first before it brings you to the Skirmish lobby. \n The normal Skirmish lobby is also available should you prefer it just click on \"Play Singleplayer\"", "Tiberian Sun Launcher Message");
-				Process.Start(programPath + "CnCNet5.exe", "-noupdate -skirmish");
+				Process.Start(programPath + "CnCNet5.exe", "-skirmish");
 			}
 			else
 			{

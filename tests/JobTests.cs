@@ -12,7 +12,7 @@ namespace TiberianSunLauncher.Tests
 	{
 		[Theory]
 		[InlineData(0, null, "game.exe")]
-		[InlineData(1, "^Tiberian Sun Launcher Message$", "CnCNet5.exe -noupdate -skirmish")]
+		[InlineData(1, "^Tiberian Sun Launcher Message$", "CnCNet5.exe -skirmish")]
 		[InlineData(2, null, "TScomponents.exe")]
 		[InlineData(3, null, "FinalSun.exe")]
 		[InlineData(7, "^Multiplayer$", "CnCNet5.exe")]
