@@ -36,7 +36,7 @@ namespace TiberianSunLauncher
             this.btn_Credits = new System.Windows.Forms.Button();
             this.btnPlaySkr = new System.Windows.Forms.Button();
             this.btnLaunchFinalSun = new System.Windows.Forms.Button();
-            this.bntLAN = new System.Windows.Forms.Button();
+            this.btnComponent = new System.Windows.Forms.Button();
             this.btnConfiguration = new System.Windows.Forms.Button();
             this.lblGames = new System.Windows.Forms.Label();
             this.tableLayout.SuspendLayout();
@@ -100,7 +100,7 @@ namespace TiberianSunLauncher
             this.btnPanel.Controls.Add(this.btnPlaySkr);
             this.btnPanel.Controls.Add(this.btnLaunchFinalSun);
             this.btnPanel.Controls.Add(this.btnExit);
-            this.btnPanel.Controls.Add(this.bntLAN);
+            this.btnPanel.Controls.Add(this.btnComponent);
             this.btnPanel.Controls.Add(this.btnConfiguration);
             this.btnPanel.Location = new System.Drawing.Point(289, 3);
             this.btnPanel.Name = "btnPanel";
@@ -228,30 +228,30 @@ namespace TiberianSunLauncher
             this.btnLaunchFinalSun.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseBGPress);
             this.btnLaunchFinalSun.MouseUp += new System.Windows.Forms.MouseEventHandler(this.MouseBGRelease);
             // 
-            // bntLAN
+            // btnComponent
             // 
-            this.bntLAN.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.bntLAN.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.bntLAN.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bntLAN.BackgroundImage")));
-            this.bntLAN.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.bntLAN.CausesValidation = false;
-            this.bntLAN.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.bntLAN.FlatAppearance.BorderSize = 0;
-            this.bntLAN.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.bntLAN.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bntLAN.ForeColor = System.Drawing.Color.Lime;
-            this.bntLAN.Location = new System.Drawing.Point(0, 444);
-            this.bntLAN.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.bntLAN.Name = "bntLAN";
-            this.bntLAN.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.bntLAN.Size = new System.Drawing.Size(194, 30);
-            this.bntLAN.TabIndex = 3;
-            this.bntLAN.Text = "Install Components";
-            this.bntLAN.UseCompatibleTextRendering = true;
-            this.bntLAN.UseVisualStyleBackColor = false;
-            this.bntLAN.Click += new System.EventHandler(this.btnComponent_Click);
-            this.bntLAN.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseBGPress);
-            this.bntLAN.MouseUp += new System.Windows.Forms.MouseEventHandler(this.MouseBGRelease);
+            this.btnComponent.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.btnComponent.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnComponent.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnComponent.BackgroundImage")));
+            this.btnComponent.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnComponent.CausesValidation = false;
+            this.btnComponent.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.btnComponent.FlatAppearance.BorderSize = 0;
+            this.btnComponent.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnComponent.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnComponent.ForeColor = System.Drawing.Color.Lime;
+            this.btnComponent.Location = new System.Drawing.Point(0, 444);
+            this.btnComponent.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.btnComponent.Name = "btnComponent";
+            this.btnComponent.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.btnComponent.Size = new System.Drawing.Size(194, 30);
+            this.btnComponent.TabIndex = 3;
+            this.btnComponent.Text = "Install Components";
+            this.btnComponent.UseCompatibleTextRendering = true;
+            this.btnComponent.UseVisualStyleBackColor = false;
+            this.btnComponent.Click += new System.EventHandler(this.btnComponent_Click);
+            this.btnComponent.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseBGPress);
+            this.btnComponent.MouseUp += new System.Windows.Forms.MouseEventHandler(this.MouseBGRelease);
             // 
             // btnConfiguration
             // 
@@ -321,7 +321,7 @@ namespace TiberianSunLauncher
 		private System.Windows.Forms.Button btnExit;
 		private System.Windows.Forms.Button btnConfiguration;
 		private System.Windows.Forms.Button btnLaunchFinalSun;
-		private System.Windows.Forms.Button bntLAN;
+		private System.Windows.Forms.Button btnComponent;
 		private System.Windows.Forms.Button btn_Credits;
 		private System.Windows.Forms.Label lblGames;
 		private System.Windows.Forms.Button btnPlaySkr;
