@@ -50,13 +50,13 @@ namespace TiberianSunLauncher
 					try { btnMP.Invoke(new invoke_delegate_single_parameter(setTextValue),lblGames, toSend); } catch {}
 				} 
 				startTime = startTime + intervalTime;
-				double waitSeconds = (startTime - DateTime.Now).TotalMilliseconds;
+				double waitMilliseconds = (startTime - DateTime.Now).TotalMilliseconds;
 				// Sleeps in slices of at most 2000 ms, so closing the form ends this thread within
 				// about two seconds.
-				while (waitSeconds > 0) {
-					waitSeconds = (startTime - DateTime.Now).TotalMilliseconds;
-					if (waitSeconds > 0) {
-						Thread.Sleep(Convert.ToInt32(Math.Min(waitSeconds,2000)));
+				while (waitMilliseconds > 0) {
+					waitMilliseconds = (startTime - DateTime.Now).TotalMilliseconds;
+					if (waitMilliseconds > 0) {
+						Thread.Sleep(Convert.ToInt32(Math.Min(waitMilliseconds,2000)));
 					}
 					if (!stillRunning) {
 						return;
