@@ -71,7 +71,7 @@ namespace TiberianSunLauncher
 		/// wrapped in braces, or a missing key. A value that does not parse as an integer gives 0.
 		/// </summary>
 		private int getCnCNetPlayerCount(string gameId, int timeout) {
-			HttpSession hs = new HttpSession(System.Text.Encoding.GetEncoding(65001));
+			HttpSession hs = new HttpSession(System.Text.Encoding.UTF8);
 			hs.setRequestUrl("http://secure-api.cncnet.org/status");
 			hs.Timeout = timeout;
 			hs.sendGETrequest();
