@@ -86,9 +86,9 @@ namespace TiberianSunLauncher
 				string[] data = response.Split(new char[] { ',' });
 				
 				foreach (string s in data) {
-					string[] data2 = s.Split(new char[] { ':' });
-					if (data2.Length > 1 && data2[0].Trim(new char[] {'"'}).Equals(gameId,StringComparison.InvariantCultureIgnoreCase)) {
-						int.TryParse(data2[1].Trim(new char[] {'"'}), out playerCount);
+					string[] keyValue = s.Split(new char[] { ':' });
+					if (keyValue.Length > 1 && keyValue[0].Trim(new char[] {'"'}).Equals(gameId,StringComparison.InvariantCultureIgnoreCase)) {
+						int.TryParse(keyValue[1].Trim(new char[] {'"'}), out playerCount);
 						break;
 					}
 				}
